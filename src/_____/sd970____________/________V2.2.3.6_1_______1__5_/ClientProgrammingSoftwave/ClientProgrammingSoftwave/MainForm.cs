@@ -10,6 +10,62 @@ namespace ClientProgrammingSoftwave
     #region 自定义变量与方法
     public partial class MainForm : Form
     {
+        #region 构造函数
+        public MainForm()
+        {
+            InitializeComponent();
+
+            //每次启动都从空的数据表和列表开始
+            zoneNum = 0;
+            channelNum = new int[ZONE_SIZE_MAX];
+            linkmanNum = 0;
+            rxGroupListNum = 0;
+            SMS_Num = 0;
+            scanListNum = 0;
+            dtDeviceInfo = new DataTable();
+            dtBaseConfigInfo = new DataTable();
+            listZoneName = new List<string>();
+            listChannelName = new List<List<string>>();
+            listChannelInfo = new List<DataTable>();
+            listRxGroupListName = new List<string>();
+            listScanListName = new List<string>();
+            dtLinkman = new DataTable();
+            dt_SMS = new DataTable();
+            listRxGroupListMember = new List<List<int>>();
+            listScanListMember = new List<DataTable>();
+            comPort = "无";
+            Public_IP_Address = "0.0.0.0";
+            Public_LoginID = "";
+            Public_LoginPassword = "";
+
+            //设备信息:默认机型SD970,频段400-480MHz
+            dataTableDeviceInfoAdd();
+            dtDeviceInfoInit();
+            dtDeviceInfo.Rows[0]["DeviceType"] = DEVICE_TYPE[1];
+            dtDeviceInfo.Rows[0]["FreqRangeIndex"] = 3;
+            deviceInfoChange(DEVICE_TYPE[1], 3);
+
+            //基本设置
+            dataTableBaseConfigInfoAdd();
+            dtBaseConfigInfoInit();
+
+            //联系人
+            dtLinkman.Columns.AddRange(new DataColumn[3]
+            {
+                new DataColumn("Name", typeof(string)),
+                new DataColumn("CallType", typeof(string)),
+                new DataColumn("CallID", typeof(string))
+            });
+            dataGridView1.AutoGenerateColumns = false;
+            dataGridView1.DataSource = dtLinkman;
+
+            rxGroupListAdd();
+            zoneAdd();
+            getDeviceInfo();
+            getBaseconfigInfo();
+        }
+        #endregion
+
         #region 自定义常量
         /// <summary>
         /// 区域数量最大值64个
@@ -74,7 +130,7 @@ namespace ClientProgrammingSoftwave
             "220-250MHz V220频段",
             "350-390MHz U300频段",
             "400-480MHz UHF频段",
-            "400-480MHz UHF频段"
+            "450-520MHz UHF频段"
         };
         #endregion
 
@@ -95,6 +151,31 @@ namespace ClientProgrammingSoftwave
         /// ComboBox
         /// </summary>
         private ComboBox comboBoxControl;
+
+        /// <summary>
+        /// 当前区域的索引
+        /// </summary>
+        private int currentZone;
+
+        /// <summary>
+        /// 当前信道的索引
+        /// </summary>
+        private int currentChannel;
+
+        /// <summary>
+        /// 当前接收组列表的索引
+        /// </summary>
+        private int currentRxGroupList;
+
+        /// <summary>
+        /// 接收组可用联系人列表中选中项的索引
+        /// </summary>
+        private int listView_RxGroupListUsableMemberSelectedIndex;
+
+        /// <summary>
+        /// 接收组成员列表中选中项的索引
+        /// </summary>
+        private int listView_RxGroupListMemberSelectedIndex;
         #endregion
 
         #region 自定义属性

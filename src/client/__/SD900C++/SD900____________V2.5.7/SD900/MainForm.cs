@@ -659,6 +659,26 @@ namespace ClientProgrammingSoftwave
 
         #region ======= 发射接收组列表 ======
 
+        //接收组成员列表与可用联系人列表初始化
+        private void listViewRxGroupListInit()
+        {
+            listView_RxGroupListMember.Items.Clear();
+            listView_RxGroupListUsableMember.Items.Clear();
+
+            foreach (int index in listRxGroupListMember[currentRxGroupList])
+            {
+                listView_RxGroupListMember.Items.Add(Convert.ToString(dtLinkman.Rows[index]["Name"]));
+            }
+
+            for (int i = 0; i < dtLinkman.Rows.Count; i++)
+            {
+                if (!listRxGroupListMember[currentRxGroupList].Contains(i))
+                {
+                    listView_RxGroupListUsableMember.Items.Add(Convert.ToString(dtLinkman.Rows[i]["Name"]));
+                }
+            }
+        }
+
         private void listView_RxGroupListUsableMember_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
         {
             int SelectedItemIndex;
