@@ -84,8 +84,8 @@ namespace ClientProgrammingSoftwave
                                 else
                                     return;
 
-                                nn.Nodes.RemoveAt(nx.Index);
                                 listZoneName.RemoveAt(nx.Index);
+                                listChannelName.RemoveAt(nx.Index);
                                 if (nx.Index > 0)//防止删除的区域为第一个
                                 {
                                     if (comboBox_DoubleWatchZone.SelectedIndex == nx.Index)
@@ -114,7 +114,6 @@ namespace ClientProgrammingSoftwave
                                     comboBox_DoubleWatchChannel.SelectedIndex = 0;//选择第0个信道
                                 }
 
-                                listChannelName.RemoveAt(nx.Index);
                                 listChannelInfo.RemoveAt(nx.Index);
 
                                 for (int i = nx.Index; i < ZONE_SIZE - 1; i++)
@@ -160,6 +159,7 @@ namespace ClientProgrammingSoftwave
                                         }
                                     }
                                 }
+                                nn.Nodes.RemoveAt(nx.Index);
                                 return;
                             }
                         }
@@ -288,7 +288,6 @@ namespace ClientProgrammingSoftwave
                                         else
                                             return;
 
-                                        nx.Nodes.RemoveAt(nn1.Index);
                                         listChannelName[currentZone].RemoveAt(nn1.Index);
                                         listChannelInfo[currentZone].Rows.RemoveAt(nn1.Index);
 
@@ -355,6 +354,7 @@ namespace ClientProgrammingSoftwave
                                             }
                                         }
 
+                                        nx.Nodes.RemoveAt(nn1.Index);
                                         return;
                                     }
                                 }

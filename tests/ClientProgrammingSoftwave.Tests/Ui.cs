@@ -27,10 +27,10 @@ namespace ClientProgrammingSoftwave.Tests
             return typeof(MainForm).GetMethod(method, All).Invoke(form, args);
         }
 
-        public static void Click(this MainForm form, string button, int times = 1)
+        public static void Press(this MainForm form, string button, int times = 1)
         {
             for (int i = 0; i < times; i++)
-                form.Get<Button>(button).PerformClick();
+                Raise(form.Get<Button>(button), "OnClick");
         }
 
         /// <summary>
