@@ -490,7 +490,6 @@ namespace ClientProgrammingSoftwave
                                         }
                                         else
                                         {
-                                            node3.Nodes.RemoveAt(node4.Index);
                                             listRxGroupListName.RemoveAt(node4.Index);
                                             currentRxGroupList = node4.Index;
                                             if (currentRxGroupList == listRxGroupListName.Count)
@@ -507,6 +506,7 @@ namespace ClientProgrammingSoftwave
                                             listRxGroupListMember.RemoveAt(node4.Index);
 
                                             listViewRxGroupListInit();
+                                            node3.Nodes.RemoveAt(node4.Index);
                                             return;
                                         }
                                     }
