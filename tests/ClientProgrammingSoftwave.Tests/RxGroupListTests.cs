@@ -78,24 +78,23 @@ namespace ClientProgrammingSoftwave.Tests
         [Fact]
         public void MemberViewsShowTheCurrentGroupsContacts()
         {
-            MainForm form = new MainForm();
-            AddContacts("张三", "李四");
-            MainForm.listRxGroupListMember[0].Add(1);
-            form.Press("button_RxGroupListAdd");
-            ListView members = form.Get<ListView>("listView_RxGroupListMember");
-            ListView usable = form.Get<ListView>("listView_RxGroupListUsableMember");
-            Assert.Empty(Ui.Texts(members));
-            Assert.Equal(new[] { "张三", "李四" }, Ui.Texts(usable));
-
-            form.Press("button_RxGroupListFirst");
-            Assert.Equal(new[] { "李四" }, Ui.Texts(members));
-            Assert.Equal(new[] { "张三" }, Ui.Texts(usable));
-
-            form.Press("button_RxGroupListLast");
-            form.Show();
-            try
+            using (MainForm form = new MainForm())
             {
-                //选中一项: 高亮并记住其索引
+                AddContacts("张三", "李四");
+                MainForm.listRxGroupListMember[0].Add(1);
+                form.Press("button_RxGroupListAdd");
+                ListView members = form.Get<ListView>("listView_RxGroupListMember");
+                ListView usable = form.Get<ListView>("listView_RxGroupListUsableMember");
+                Assert.Empty(Ui.Texts(members));
+                Assert.Equal(new[] { "张三", "李四" }, Ui.Texts(usable));
+
+                form.Press("button_RxGroupListFirst");
+                Assert.Equal(new[] { "李四" }, Ui.Texts(members));
+                Assert.Equal(new[] { "张三" }, Ui.Texts(usable));
+
+                form.Press("button_RxGroupListLast");
+                //选中一项: 高亮并记住其索引 (列表在窗口显示后才有选中事件)
+                form.Show();
                 form.Get<TabControl>("tabControl1").SelectedIndex = 4;
                 usable.Items[1].Focused = true;
                 usable.Items[1].Selected = true;
@@ -103,7 +102,6 @@ namespace ClientProgrammingSoftwave.Tests
                 Assert.Equal(SystemColors.Window, usable.Items[0].BackColor);
                 Assert.Equal(1, form.Get<int>("listView_RxGroupListUsableMemberSelectedIndex"));
             }
-            finally { form.Close(); }
         }
     }
 }
