@@ -56,7 +56,6 @@ namespace ClientProgrammingSoftwave
                 new DataColumn("CallType", typeof(string)),
                 new DataColumn("CallID", typeof(string))
             });
-            dataGridView1.AutoGenerateColumns = false;
             dataGridView1.DataSource = dtLinkman;
 
             rxGroupListAdd();
