@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -27,7 +29,10 @@ namespace ClientProgrammingSoftwave.Tests
                 MainForm.listRxGroupListMember[i].Add(i);
             ComboBox rxGroupList = form.Get<ComboBox>("comboBox_RxGroupList");
             Assert.Equal(new[] { "无", "接收组列表1", "接收组列表2", "接收组列表3" }, Ui.Texts(rxGroupList));
-            rxGroupList.SelectedIndex = 2;
+            form.Press("button_ChannelAdd", 2);                       //信道1..3 分别用接收组列表1..3
+            form.Choose("comboBox_RxGroupList", 3);
+            form.Press("button_ChannelUp");
+            form.Choose("comboBox_RxGroupList", 2);
             form.Press("button_RxGroupListFirst");
             form.Press("button_RxGroupListDown");
 
@@ -38,6 +43,7 @@ namespace ClientProgrammingSoftwave.Tests
             Assert.Equal(new[] { 0, 2 }, MainForm.listRxGroupListMember.SelectMany(m => m));
             Assert.Equal(new[] { "无", "接收组列表1", "接收组列表3" }, Ui.Texts(rxGroupList));
             Assert.Equal(0, rxGroupList.SelectedIndex);
+            Assert.Equal(new[] { 1, 0, 2 }, MainForm.listChannelInfo[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["RxGroupList"])));
             Assert.Equal("接收组列表3", form.Get<TextBox>("textBox_RxGroupListName").Text);
             Assert.Equal(new[] { "王五" }, Ui.Texts(form.Get<ListView>("listView_RxGroupListMember")));
 

@@ -505,6 +505,23 @@ namespace ClientProgrammingSoftwave
 
                                             listRxGroupListMember.RemoveAt(node4.Index);
 
+                                            //使用该接收组的信道改为无，使用其后接收组的信道索引减1
+                                            for (int i = 0; i < listChannelInfo.Count; i++)
+                                            {
+                                                for (int j = 0; j < listChannelInfo[i].Rows.Count; j++)
+                                                {
+                                                    int ret = Convert.ToInt32(listChannelInfo[i].Rows[j]["RxGroupList"]);
+                                                    if (ret == node4.Index + 1)
+                                                    {
+                                                        listChannelInfo[i].Rows[j]["RxGroupList"] = 0;
+                                                    }
+                                                    else if (ret > node4.Index + 1)
+                                                    {
+                                                        listChannelInfo[i].Rows[j]["RxGroupList"] = ret - 1;
+                                                    }
+                                                }
+                                            }
+
                                             listViewRxGroupListInit();
                                             node3.Nodes.RemoveAt(node4.Index);
                                             return;
