@@ -522,6 +522,7 @@ namespace ClientProgrammingSoftwave
                         TreeNode t3 = t2.Nodes[currentZone];
                         t3.Text = textBox_ZoneName.Text;
                         listZoneName[currentZone] = textBox_ZoneName.Text;
+                        comboBox_DoubleWatchZone.Items[currentZone] = textBox_ZoneName.Text;
                     }
                     else
                     {
@@ -598,6 +599,10 @@ namespace ClientProgrammingSoftwave
                         TreeNode t4 = t3.Nodes[currentChannel];
                         t4.Text = textBox_ChannelName.Text;
                         listChannelName[currentZone][currentChannel] = textBox_ChannelName.Text;
+                        if (comboBox_DoubleWatchZone.SelectedIndex == currentZone)
+                        {
+                            comboBox_DoubleWatchChannel.Items[currentChannel] = textBox_ChannelName.Text;//若相应区域被选作双守候区域，则同步更新
+                        }
                     }
                     else
                     {
