@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Text;
 using System.Windows.Forms;
-using ClientProgrammingSoftwave;
 
 namespace ClientProgrammingSoftwave
 {
@@ -655,11 +654,7 @@ namespace ClientProgrammingSoftwave
                 {
                     if (!stringCompare(listRxGroupListName, textBox_RxGroupListName.Text))
                     {
-                        TreeNode node1 = treeView1.Nodes[0];
-                        TreeNode node2 = node1.Nodes[3];
-                        TreeNode node3 = node2.Nodes[1];
-                        TreeNode node4 = node3.Nodes[currentRxGroupList];
-                        node4.Text = textBox_RxGroupListName.Text;
+                        treeView1.Nodes[0].Nodes[3].Nodes[1].Nodes[currentRxGroupList].Text = textBox_RxGroupListName.Text;
                         listRxGroupListName[currentRxGroupList] = textBox_RxGroupListName.Text;
 
                         comboBox_RxGroupList.Items[currentRxGroupList + 1] = listRxGroupListName[currentRxGroupList];

@@ -32,7 +32,7 @@ namespace ClientProgrammingSoftwave
                                 break;
                         }
 
-                        TreeNode newZone = new TreeNode(zoneName); ;//区域节点
+                        TreeNode newZone = new TreeNode(zoneName);//区域节点
                         nn.Nodes.Add(newZone);
                         textBox_ZoneName.Text = newZone.Text;
                         listZoneName.Add(newZone.Text);
@@ -229,13 +229,13 @@ namespace ClientProgrammingSoftwave
                             if (nx.Text == textBox_ZoneName.Text)
                             {
                                 currentZone = nx.Index;
-                                if (channelNum[currentZone] < 16)//最多添加16个信道
+                                if (channelNum[currentZone] < CHANNEL_SIZE)//最多添加16个信道
                                     channelNum[currentZone]++;
                                 else
                                     return;
 
                                 string channelName = "";
-                                for (int i = 1; i <= 16; i++)//最大添加16个信道
+                                for (int i = 1; i <= CHANNEL_SIZE; i++)//最大添加16个信道
                                 {
                                     channelName = "信道" + i.ToString();
                                     if (!stringCompare(listChannelName[currentZone], channelName))
@@ -517,10 +517,7 @@ namespace ClientProgrammingSoftwave
                 {
                     if (!stringCompare(listZoneName, textBox_ZoneName.Text))//别名是否存在
                     {
-                        TreeNode t1 = treeView1.Nodes[0];
-                        TreeNode t2 = t1.Nodes[2];
-                        TreeNode t3 = t2.Nodes[currentZone];
-                        t3.Text = textBox_ZoneName.Text;
+                        treeView1.Nodes[0].Nodes[2].Nodes[currentZone].Text = textBox_ZoneName.Text;
                         listZoneName[currentZone] = textBox_ZoneName.Text;
                         comboBox_DoubleWatchZone.Items[currentZone] = textBox_ZoneName.Text;
                     }
@@ -593,11 +590,7 @@ namespace ClientProgrammingSoftwave
                 {
                     if (!stringCompare(listChannelName[currentZone], textBox_ChannelName.Text))//别名是否存在
                     {
-                        TreeNode t1 = treeView1.Nodes[0];
-                        TreeNode t2 = t1.Nodes[2];
-                        TreeNode t3 = t2.Nodes[currentZone];
-                        TreeNode t4 = t3.Nodes[currentChannel];
-                        t4.Text = textBox_ChannelName.Text;
+                        treeView1.Nodes[0].Nodes[2].Nodes[currentZone].Nodes[currentChannel].Text = textBox_ChannelName.Text;
                         listChannelName[currentZone][currentChannel] = textBox_ChannelName.Text;
                         if (comboBox_DoubleWatchZone.SelectedIndex == currentZone)
                         {
