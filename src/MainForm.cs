@@ -334,7 +334,7 @@ namespace ClientProgrammingSoftwave
 
         #region 自定义常量
         /// <summary>
-        /// 每个区域内支持的信道数量的最大值
+        /// 支持的区域数量的最大值
         /// </summary>
         public static int ZONE_SIZE;
 
@@ -587,7 +587,7 @@ namespace ClientProgrammingSoftwave
 
         #region 自定义方法
         /// <summary>
-        /// 更新机型信息，返回值为设备类型索引
+        /// 更新机型与频段信息，机型或频段未知时返回false
         /// </summary>
         /// <param name="deviceType"></param>
         /// <returns></returns>
