@@ -248,12 +248,12 @@ namespace ClientProgrammingSoftwave
 
         private void comboBox_Rx_CTCSS_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!((char.IsNumber(e.KeyChar) || e.KeyChar == 8) || e.KeyChar == '.'))
+            if (!(char.IsNumber(e.KeyChar) || e.KeyChar == 8 || e.KeyChar == '.'))
             {
                 e.Handled = true;
             }
 
-            if (((e.KeyChar == '.') && (((ComboBox)sender).Text.IndexOf('.') != -1)))
+            if (e.KeyChar == '.' && ((ComboBox)sender).Text.IndexOf('.') != -1)
             {
                 e.Handled = true;
             }
@@ -332,12 +332,12 @@ namespace ClientProgrammingSoftwave
 
         private void comboBox_Tx_CTCSS_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!((char.IsNumber(e.KeyChar) || e.KeyChar == 8) || e.KeyChar == '.'))
+            if (!(char.IsNumber(e.KeyChar) || e.KeyChar == 8 || e.KeyChar == '.'))
             {
                 e.Handled = true;
             }
 
-            if (((e.KeyChar == '.') && (((ComboBox)sender).Text.IndexOf('.') != -1)))
+            if (e.KeyChar == '.' && ((ComboBox)sender).Text.IndexOf('.') != -1)
             {
                 e.Handled = true;
             }
@@ -493,7 +493,7 @@ namespace ClientProgrammingSoftwave
                                             currentRxGroupList = node4.Index;
                                             if (currentRxGroupList == listRxGroupListName.Count)
                                             {
-                                                currentRxGroupList = currentRxGroupList - 1;
+                                                currentRxGroupList--;
                                             }
                                             textBox_RxGroupListName.Text = listRxGroupListName[currentRxGroupList];
                                             if (comboBox_RxGroupList.SelectedIndex == node4.Index + 1)
